@@ -22,9 +22,7 @@ namespace SistemaFacturaElectronica
                 //abrir sistema
                 System.Diagnostics.ProcessStartInfo myProcess = new System.Diagnostics.ProcessStartInfo();
                 myProcess.UseShellExecute = true;
-                myProcess.FileName = nombre_archivo_exe;
-                // With UseShellExecute true, FileName is looked up in this folder, so only the
-                // bare exe name is passed.
+                myProcess.FileName = System.IO.Path.Combine(carpeta_exe, nombre_archivo_exe);
                 myProcess.WorkingDirectory = carpeta_exe;
                 System.Diagnostics.Process.Start(myProcess);
 
@@ -42,9 +40,9 @@ namespace SistemaFacturaElectronica
             Boolean correcto = false;
             string version = "7.4";
             string nombre_exe = "EnvioWebService.exe";
-            // Builds "<startup folder>\Version 7.4\"; changing version changes which subfolder is
+            // Builds "<startup folder>/Version 7.4"; changing version changes which subfolder is
             // launched.
-            string path = Application.StartupPath+ @"\Version " + version + @"\";
+            string path = System.IO.Path.Combine(Application.StartupPath, "Version " + version);
             correcto=Abrir_sistema(nombre_exe, path);
             // On failure the launcher window stays open.
             if (correcto)
